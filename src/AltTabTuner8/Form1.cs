@@ -30,7 +30,7 @@ namespace AltTabTuner8
                     DradaviaControls.TrackbarEx t = (DradaviaControls.TrackbarEx) c;
                     if (t.Visible == true)
                     {
-                        list.Add((Control) t);
+                        list.Add(t);
                     }                    
                 }
                 this.ControlsLoop(ref list, c);
@@ -118,7 +118,7 @@ namespace AltTabTuner8
                 {
                     if (c is DradaviaControls.TrackbarEx)
                     {
-                        k.DeleteValue(((DradaviaControls.TrackbarEx)c).Name, false);
+                        k.DeleteValue(c.Name, false);
                     }
                 }
                 k.DeleteValue("MinThumbSizePcent", false);
